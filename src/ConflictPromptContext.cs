@@ -23,9 +23,6 @@ public class ConflictPromptContext
     public bool ShouldApplyToOtherConflicts { get; set; }
     public ICommand FinishCommand { get; }
 
-
-
-
     public ConflictPromptContext(FilesConflictContext conflictContext)
     {
         _conflictContext = conflictContext;
@@ -40,12 +37,12 @@ public class ConflictPromptContext
             null);
     }
 
-    private void ConfirmAction(object o)
+    private void ConfirmAction(object parameter)
     {
         // Any other parameter, including null, resolves the conflict as Cancel.
         var targetFileExistAction =
-            o is TargetFileExistAction f
-                ? f
+            parameter is TargetFileExistAction action
+                ? action
                 : TargetFileExistAction.Cancel;
 
         _conflictContext.ConfirmAction(
