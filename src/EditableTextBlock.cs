@@ -60,7 +60,7 @@ public class EditableTextBlock : TextBox
     {
         base.OnKeyDown(e);
 
-        if (e.Key == Key.Return || e.Key == Key.Enter)
+        if (e.Key == Key.Enter)
         {
             MoveFocus(new TraversalRequest(FocusNavigationDirection.Next));
             // This locks the box even when no next element takes focus and OnLostFocus never runs.
